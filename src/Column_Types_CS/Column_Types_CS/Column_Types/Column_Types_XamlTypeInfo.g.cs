@@ -7,14 +7,14 @@ namespace Column_Types.Column_Types_XamlTypeInfo
         private Windows.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
         {
             global::Windows.UI.Xaml.Markup.IXamlType xamlType = null;
-            global::Windows.UI.Xaml.Markup.XamlUserType userType;
+            global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType userType;
             string typeName = _typeNameTable[typeIndex];
             global::System.Type type = _typeTable[typeIndex];
         
             switch (typeIndex)
             {
             case 0: // Column_Types.StocksViewModel
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_0_StocksViewModel;
                 userType.AddMemberName("Stocks");
                 userType.SetIsLocalType();
@@ -22,25 +22,25 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 1:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 2: // System.Collections.ObjectModel.ObservableCollection`1<Column_Types.StockData>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Column_Types.StockData>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Column_Types.StockData>"));
                 userType.CollectionAdd = VectorAdd_2_ObservableCollection;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 3: // System.Collections.ObjectModel.Collection`1<Column_Types.StockData>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_3_Collection;
                 userType.CollectionAdd = VectorAdd_3_Collection;
                 xamlType = userType;
                 break;
         
             case 4: // Column_Types.StockData
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_4_StockData;
                 userType.AddMemberName("Symbol");
                 userType.AddMemberName("Trade1");
@@ -93,15 +93,15 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 5:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 6:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 7: // Syncfusion.UI.Xaml.Grid.SfDataGrid
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
                 userType.Activator = Activate_7_SfDataGrid;
                 userType.AddMemberName("AllowResizingColumns");
                 userType.AddMemberName("AllowSorting");
@@ -222,15 +222,15 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 8:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 9:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 10: // Syncfusion.UI.Xaml.Grid.GridLengthUnitType
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.GridLengthUnitType.None);
                 userType.AddEnumValue("Auto", Syncfusion.UI.Xaml.Grid.GridLengthUnitType.Auto);
                 userType.AddEnumValue("AutoWithLastColumnFill", Syncfusion.UI.Xaml.Grid.GridLengthUnitType.AutoWithLastColumnFill);
@@ -242,17 +242,17 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 11:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                 xamlType = userType;
                 break;
         
             case 12:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 xamlType = userType;
                 break;
         
             case 13: // Syncfusion.Data.LiveDataUpdateMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Default", Syncfusion.Data.LiveDataUpdateMode.Default);
                 userType.AddEnumValue("AllowSummaryUpdate", Syncfusion.Data.LiveDataUpdateMode.AllowSummaryUpdate);
                 userType.AddEnumValue("AllowDataShaping", Syncfusion.Data.LiveDataUpdateMode.AllowDataShaping);
@@ -260,35 +260,35 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 14: // Syncfusion.UI.Xaml.Grid.NavigationMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Cell", Syncfusion.UI.Xaml.Grid.NavigationMode.Cell);
                 userType.AddEnumValue("Row", Syncfusion.UI.Xaml.Grid.NavigationMode.Row);
                 xamlType = userType;
                 break;
         
             case 15:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridColumn>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridColumn>"));
                 userType.CollectionAdd = VectorAdd_15_Columns;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 16: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridColumn>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridColumn>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridColumn>"));
                 userType.Activator = Activate_16_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_16_ObservableCollection;
                 xamlType = userType;
                 break;
         
             case 17: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridColumn>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_17_Collection;
                 userType.CollectionAdd = VectorAdd_17_Collection;
                 xamlType = userType;
                 break;
         
             case 18: // Syncfusion.UI.Xaml.Grid.GridColumn
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.AddMemberName("AllowEditing");
                 userType.AddMemberName("AllowFocus");
                 userType.AddMemberName("ColumnMemberType");
@@ -340,60 +340,60 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 19:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 20:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 21: // Syncfusion.UI.Xaml.Grid.GridValidationMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("InView", Syncfusion.UI.Xaml.Grid.GridValidationMode.InView);
                 userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.GridValidationMode.None);
                 xamlType = userType;
                 break;
         
             case 22:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 23:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 24:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 25:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 26:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 27:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 28:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 29:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 30:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 31: // Syncfusion.UI.Xaml.Grid.FilteredFrom
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("CheckboxFilter", Syncfusion.UI.Xaml.Grid.FilteredFrom.CheckboxFilter);
                 userType.AddEnumValue("AdvancedFilter", Syncfusion.UI.Xaml.Grid.FilteredFrom.AdvancedFilter);
                 userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.FilteredFrom.None);
@@ -401,21 +401,21 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 32: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.FilterPredicate>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.FilterPredicate>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.FilterPredicate>"));
                 userType.CollectionAdd = VectorAdd_32_ObservableCollection;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 33: // System.Collections.ObjectModel.Collection`1<Syncfusion.Data.FilterPredicate>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_33_Collection;
                 userType.CollectionAdd = VectorAdd_33_Collection;
                 xamlType = userType;
                 break;
         
             case 34: // Syncfusion.Data.FilterPredicate
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_34_FilterPredicate;
                 userType.AddMemberName("FilterType");
                 userType.AddMemberName("FilterValue");
@@ -426,7 +426,7 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 35: // Syncfusion.Data.FilterType
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("LessThan", Syncfusion.Data.FilterType.LessThan);
                 userType.AddEnumValue("LessThanOrEqual", Syncfusion.Data.FilterType.LessThanOrEqual);
                 userType.AddEnumValue("Equals", Syncfusion.Data.FilterType.Equals);
@@ -442,85 +442,85 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 36: // Syncfusion.Data.PredicateType
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("And", Syncfusion.Data.PredicateType.And);
                 userType.AddEnumValue("Or", Syncfusion.Data.PredicateType.Or);
                 xamlType = userType;
                 break;
         
             case 37: // Syncfusion.Data.FilterBehavior
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("StronglyTyped", Syncfusion.Data.FilterBehavior.StronglyTyped);
                 userType.AddEnumValue("StringTyped", Syncfusion.Data.FilterBehavior.StringTyped);
                 xamlType = userType;
                 break;
         
             case 38: // Syncfusion.Data.ColumnFilter
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Value", Syncfusion.Data.ColumnFilter.Value);
                 userType.AddEnumValue("DisplayText", Syncfusion.Data.ColumnFilter.DisplayText);
                 xamlType = userType;
                 break;
         
             case 39:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 40:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 41:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.CollectionAdd = VectorAdd_41_ICollectionViewAdv;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 42:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 43:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Collections.ComponentModel.Disposable"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Collections.ComponentModel.Disposable"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 44: // Syncfusion.UI.Xaml.Collections.ComponentModel.Disposable
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Collections.ComponentModel.NonFinalizeDisposable"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Collections.ComponentModel.NonFinalizeDisposable"));
                 userType.Activator = Activate_44_Disposable;
                 xamlType = userType;
                 break;
         
             case 45: // Syncfusion.UI.Xaml.Collections.ComponentModel.NonFinalizeDisposable
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_45_NonFinalizeDisposable;
                 xamlType = userType;
                 break;
         
             case 46:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.Generic.List`1<Syncfusion.UI.Xaml.Grid.CoveredCellInfo>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.Generic.List`1<Syncfusion.UI.Xaml.Grid.CoveredCellInfo>"));
                 userType.CollectionAdd = VectorAdd_46_CoveredCellInfoCollection;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 47: // System.Collections.Generic.List`1<Syncfusion.UI.Xaml.Grid.CoveredCellInfo>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_47_List;
                 userType.CollectionAdd = VectorAdd_47_List;
                 xamlType = userType;
                 break;
         
             case 48:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.AddMemberName("MappedRowColumnIndex");
                 userType.AddMemberName("Row");
                 userType.AddMemberName("Left");
@@ -535,73 +535,73 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 49:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 50:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 51:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 52:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 53:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 54:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 55:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 56: // Syncfusion.UI.Xaml.Grid.SortClickAction
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("SingleClick", Syncfusion.UI.Xaml.Grid.SortClickAction.SingleClick);
                 userType.AddEnumValue("DoubleClick", Syncfusion.UI.Xaml.Grid.SortClickAction.DoubleClick);
                 xamlType = userType;
                 break;
         
             case 57:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>"));
                 userType.CollectionAdd = VectorAdd_57_SortColumnDescriptions;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 58: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>"));
                 userType.Activator = Activate_58_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_58_ObservableCollection;
                 xamlType = userType;
                 break;
         
             case 59: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_59_Collection;
                 userType.CollectionAdd = VectorAdd_59_Collection;
                 xamlType = userType;
                 break;
         
             case 60: // Syncfusion.UI.Xaml.Grid.SortColumnDescription
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_60_SortColumnDescription;
                 userType.AddMemberName("ColumnName");
                 userType.AddMemberName("SortDirection");
@@ -609,35 +609,35 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 61: // Syncfusion.Data.ListSortDirection
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Ascending", Syncfusion.Data.ListSortDirection.Ascending);
                 userType.AddEnumValue("Descending", Syncfusion.Data.ListSortDirection.Descending);
                 xamlType = userType;
                 break;
         
             case 62:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>"));
                 userType.CollectionAdd = VectorAdd_62_StackedHeaderRows;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 63: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>"));
                 userType.Activator = Activate_63_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_63_ObservableCollection;
                 xamlType = userType;
                 break;
         
             case 64: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_64_Collection;
                 userType.CollectionAdd = VectorAdd_64_Collection;
                 xamlType = userType;
                 break;
         
             case 65: // Syncfusion.UI.Xaml.Grid.StackedHeaderRow
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_65_StackedHeaderRow;
                 userType.AddMemberName("Name");
                 userType.AddMemberName("StackedColumns");
@@ -645,28 +645,28 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 66:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>"));
                 userType.CollectionAdd = VectorAdd_66_StackedColumns;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 67: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>"));
                 userType.Activator = Activate_67_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_67_ObservableCollection;
                 xamlType = userType;
                 break;
         
             case 68: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_68_Collection;
                 userType.CollectionAdd = VectorAdd_68_Collection;
                 xamlType = userType;
                 break;
         
             case 69: // Syncfusion.UI.Xaml.Grid.StackedColumn
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_69_StackedColumn;
                 userType.AddMemberName("ChildColumns");
                 userType.AddMemberName("HeaderText");
@@ -674,28 +674,28 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 70:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.SortComparer>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.SortComparer>"));
                 userType.CollectionAdd = VectorAdd_70_SortComparers;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 71: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.SortComparer>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.SortComparer>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.SortComparer>"));
                 userType.Activator = Activate_71_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_71_ObservableCollection;
                 xamlType = userType;
                 break;
         
             case 72: // System.Collections.ObjectModel.Collection`1<Syncfusion.Data.SortComparer>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_72_Collection;
                 userType.CollectionAdd = VectorAdd_72_Collection;
                 xamlType = userType;
                 break;
         
             case 73: // Syncfusion.Data.SortComparer
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_73_SortComparer;
                 userType.AddMemberName("PropertyName");
                 userType.AddMemberName("Comparer");
@@ -703,13 +703,13 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 74:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 75: // Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Reset", Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.Reset);
                 userType.AddEnumValue("RetainOld", Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.RetainOld);
                 userType.AddEnumValue("ResetAll", Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.ResetAll);
@@ -718,21 +718,21 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 76: // System.Collections.ObjectModel.ObservableCollection`1<System.Object>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Object>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Object>"));
                 userType.CollectionAdd = VectorAdd_76_ObservableCollection;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 77: // System.Collections.ObjectModel.Collection`1<System.Object>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_77_Collection;
                 userType.CollectionAdd = VectorAdd_77_Collection;
                 xamlType = userType;
                 break;
         
             case 78: // Syncfusion.UI.Xaml.Grid.GridSelectionMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.GridSelectionMode.None);
                 userType.AddEnumValue("Single", Syncfusion.UI.Xaml.Grid.GridSelectionMode.Single);
                 userType.AddEnumValue("Multiple", Syncfusion.UI.Xaml.Grid.GridSelectionMode.Multiple);
@@ -741,28 +741,28 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 79:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>"));
                 userType.CollectionAdd = VectorAdd_79_GroupColumnDescriptions;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 80: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>"));
                 userType.Activator = Activate_80_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_80_ObservableCollection;
                 xamlType = userType;
                 break;
         
             case 81: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_81_Collection;
                 userType.CollectionAdd = VectorAdd_81_Collection;
                 xamlType = userType;
                 break;
         
             case 82: // Syncfusion.UI.Xaml.Grid.GroupColumnDescription
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_82_GroupColumnDescription;
                 userType.AddMemberName("ColumnName");
                 userType.AddMemberName("Converter");
@@ -771,25 +771,25 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 83:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 84: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>"));
                 userType.CollectionAdd = VectorAdd_84_ObservableCollection;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 85: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_85_Collection;
                 userType.CollectionAdd = VectorAdd_85_Collection;
                 xamlType = userType;
                 break;
         
             case 86: // Syncfusion.UI.Xaml.Grid.GridSummaryRow
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_86_GridSummaryRow;
                 userType.AddMemberName("Name");
                 userType.AddMemberName("ShowSummaryInRow");
@@ -799,21 +799,21 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 87: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.ISummaryColumn>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.ISummaryColumn>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.ISummaryColumn>"));
                 userType.CollectionAdd = VectorAdd_87_ObservableCollection;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 88: // System.Collections.ObjectModel.Collection`1<Syncfusion.Data.ISummaryColumn>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_88_Collection;
                 userType.CollectionAdd = VectorAdd_88_Collection;
                 xamlType = userType;
                 break;
         
             case 89:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.AddMemberName("CustomAggregate");
                 userType.AddMemberName("Format");
                 userType.AddMemberName("MappingName");
@@ -823,13 +823,13 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 90:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 91: // Syncfusion.Data.SummaryType
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("CountAggregate", Syncfusion.Data.SummaryType.CountAggregate);
                 userType.AddEnumValue("DoubleAggregate", Syncfusion.Data.SummaryType.DoubleAggregate);
                 userType.AddEnumValue("Int32Aggregate", Syncfusion.Data.SummaryType.Int32Aggregate);
@@ -838,28 +838,28 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 92:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>"));
                 userType.CollectionAdd = VectorAdd_92_UnBoundRows;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 93: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>"));
                 userType.Activator = Activate_93_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_93_ObservableCollection;
                 xamlType = userType;
                 break;
         
             case 94: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_94_Collection;
                 userType.CollectionAdd = VectorAdd_94_Collection;
                 xamlType = userType;
                 break;
         
             case 95: // Syncfusion.UI.Xaml.Grid.GridUnBoundRow
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_95_GridUnBoundRow;
                 userType.AddMemberName("RowIndex");
                 userType.AddMemberName("UnBoundRowIndex");
@@ -869,7 +869,7 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 96: // Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition.None);
                 userType.AddEnumValue("Top", Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition.Top);
                 userType.AddEnumValue("Bottom", Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition.Bottom);
@@ -877,47 +877,47 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 97:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 98: // Syncfusion.UI.Xaml.Grid.EditTrigger
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("OnTap", Syncfusion.UI.Xaml.Grid.EditTrigger.OnTap);
                 userType.AddEnumValue("OnDoubleTap", Syncfusion.UI.Xaml.Grid.EditTrigger.OnDoubleTap);
                 xamlType = userType;
                 break;
         
             case 99:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>"));
                 userType.CollectionAdd = VectorAdd_99_DetailsViewDefinition;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 100: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>"));
                 userType.Activator = Activate_100_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_100_ObservableCollection;
                 xamlType = userType;
                 break;
         
             case 101: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_101_Collection;
                 userType.CollectionAdd = VectorAdd_101_Collection;
                 xamlType = userType;
                 break;
         
             case 102:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.AddMemberName("RelationalColumn");
                 xamlType = userType;
                 break;
         
             case 103: // Syncfusion.UI.Xaml.Grid.AddNewRowPosition
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.AddNewRowPosition.None);
                 userType.AddEnumValue("Top", Syncfusion.UI.Xaml.Grid.AddNewRowPosition.Top);
                 userType.AddEnumValue("Bottom", Syncfusion.UI.Xaml.Grid.AddNewRowPosition.Bottom);
@@ -925,20 +925,20 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 104:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 105: // Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("SelectAll", Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior.SelectAll);
                 userType.AddEnumValue("MoveLast", Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior.MoveLast);
                 xamlType = userType;
                 break;
         
             case 106: // Syncfusion.UI.Xaml.Grid.GridSelectionUnit
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Row", Syncfusion.UI.Xaml.Grid.GridSelectionUnit.Row);
                 userType.AddEnumValue("Cell", Syncfusion.UI.Xaml.Grid.GridSelectionUnit.Cell);
                 userType.AddEnumValue("Any", Syncfusion.UI.Xaml.Grid.GridSelectionUnit.Any);
@@ -946,46 +946,46 @@ namespace Column_Types.Column_Types_XamlTypeInfo
                 break;
         
             case 107:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
         
             case 108: // Syncfusion.UI.Xaml.Grid.GridTextColumn
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.GridTextColumnBase"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.GridTextColumnBase"));
                 userType.Activator = Activate_108_GridTextColumn;
                 userType.AddMemberName("IsSpellCheckEnabled");
                 xamlType = userType;
                 break;
         
             case 109: // Syncfusion.UI.Xaml.Grid.GridTextColumnBase
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.GridColumn"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.GridColumn"));
                 userType.AddMemberName("TextTrimming");
                 userType.AddMemberName("TextWrapping");
                 xamlType = userType;
                 break;
         
             case 110:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 111:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 112: // Column_Types.MainPage
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Page"));
+                userType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Page"));
                 userType.Activator = Activate_112_MainPage;
                 userType.SetIsLocalType();
                 xamlType = userType;
                 break;
         
             case 113:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
         
             case 114:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::Column_Types.Column_Types_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
             }
             return xamlType;

@@ -2,8 +2,6 @@
 
 namespace Column_Types.Column_Types_XamlTypeInfo
 {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     internal partial class XamlTypeInfoProvider
     {
         private void set_197_SfDataGrid_SummaryGroupComparer(object instance, object Value)
