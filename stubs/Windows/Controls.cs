@@ -51,9 +51,9 @@ namespace Windows.UI.Xaml.Controls
                 Content = pageType.ActivateInstance();
                 return true;
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                NavigationFailed?.Invoke(this, new NavigationFailedEventArgs(sourcePageType, e));
+                NavigationFailed?.Invoke(this, new NavigationFailedEventArgs(sourcePageType));
                 return false;
             }
         }
@@ -80,14 +80,11 @@ namespace Windows.UI.Xaml.Navigation
 {
     public sealed class NavigationFailedEventArgs : EventArgs
     {
-        internal NavigationFailedEventArgs(Type sourcePageType, Exception exception)
+        internal NavigationFailedEventArgs(Type sourcePageType)
         {
             SourcePageType = sourcePageType;
-            Exception = exception;
         }
 
         public Type SourcePageType { get; }
-
-        public Exception Exception { get; }
     }
 }

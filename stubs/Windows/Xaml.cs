@@ -35,9 +35,9 @@ namespace Windows.UI.Xaml
                 Current.OnLaunched(new LaunchActivatedEventArgs());
                 Current.Suspending?.Invoke(Current, new SuspendingEventArgs());
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                Current?.UnhandledException?.Invoke(Current, new UnhandledExceptionEventArgs(e));
+                Current?.UnhandledException?.Invoke(Current, new UnhandledExceptionEventArgs());
                 throw;
             }
         }
@@ -77,14 +77,6 @@ namespace Windows.UI.Xaml
 
     public sealed class UnhandledExceptionEventArgs : EventArgs
     {
-        internal UnhandledExceptionEventArgs(Exception exception)
-        {
-            Exception = exception;
-        }
-
-        public Exception Exception { get; }
-
-        public string Message => Exception.Message;
     }
 
     public sealed class Window
