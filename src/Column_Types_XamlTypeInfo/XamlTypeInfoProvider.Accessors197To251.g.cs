@@ -534,6 +534,21 @@ namespace Column_Types.Column_Types_XamlTypeInfo
             global::Syncfusion.UI.Xaml.Grid.GridTextColumnBase that = (global::Syncfusion.UI.Xaml.Grid.GridTextColumnBase)instance;
             return that.TextTrimming;
         }
+        private void set_250_GridTextColumnBase_TextTrimming(object instance, object Value)
+        {
+            global::Syncfusion.UI.Xaml.Grid.GridTextColumnBase that = (global::Syncfusion.UI.Xaml.Grid.GridTextColumnBase)instance;
+            that.TextTrimming = (global::Windows.UI.Xaml.TextTrimming)Value;
+        }
+        private object get_251_GridTextColumnBase_TextWrapping(object instance)
+        {
+            global::Syncfusion.UI.Xaml.Grid.GridTextColumnBase that = (global::Syncfusion.UI.Xaml.Grid.GridTextColumnBase)instance;
+            return that.TextWrapping;
+        }
+        private void set_251_GridTextColumnBase_TextWrapping(object instance, object Value)
+        {
+            global::Syncfusion.UI.Xaml.Grid.GridTextColumnBase that = (global::Syncfusion.UI.Xaml.Grid.GridTextColumnBase)instance;
+            that.TextWrapping = (global::Windows.UI.Xaml.TextWrapping)Value;
+        }
     }
 }
 

@@ -414,5 +414,283 @@ namespace Column_Types.Column_Types_XamlTypeInfo
         object Activate_79_GroupColumnDescriptions() { return new global::Syncfusion.UI.Xaml.Grid.GroupColumnDescriptions(); }
         object Activate_80_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription>(); }
         object Activate_81_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription>(); }
+        object Activate_82_GroupColumnDescription() { return new global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription(); }
+        object Activate_85_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.GridSummaryRow>(); }
+        object Activate_86_GridSummaryRow() { return new global::Syncfusion.UI.Xaml.Grid.GridSummaryRow(); }
+        object Activate_88_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Syncfusion.Data.ISummaryColumn>(); }
+        object Activate_93_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow>(); }
+        object Activate_94_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow>(); }
+        object Activate_95_GridUnBoundRow() { return new global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow(); }
+        object Activate_100_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>(); }
+        object Activate_101_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>(); }
+        object Activate_108_GridTextColumn() { return new global::Syncfusion.UI.Xaml.Grid.GridTextColumn(); }
+        object Activate_112_MainPage() { return new global::Column_Types.MainPage(); }
+        void VectorAdd_2_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Column_Types.StockData>)instance;
+            var newItem = (global::Column_Types.StockData)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_3_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Column_Types.StockData>)instance;
+            var newItem = (global::Column_Types.StockData)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_15_Columns(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridColumn>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.GridColumn)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_16_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridColumn>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.GridColumn)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_17_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridColumn>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.GridColumn)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_32_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.FilterPredicate>)instance;
+            var newItem = (global::Syncfusion.Data.FilterPredicate)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_33_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.FilterPredicate>)instance;
+            var newItem = (global::Syncfusion.Data.FilterPredicate)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_41_ICollectionViewAdv(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<object>)instance;
+            var newItem = (object)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_46_CoveredCellInfoCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.CoveredCellInfo>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.CoveredCellInfo)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_47_List(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.CoveredCellInfo>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.CoveredCellInfo)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_57_SortColumnDescriptions(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.SortColumnDescription)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_58_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.SortColumnDescription)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_59_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.SortColumnDescription)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_62_StackedHeaderRows(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_63_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_64_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_66_StackedColumns(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedColumn>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.StackedColumn)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_67_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedColumn>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.StackedColumn)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_68_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.StackedColumn>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.StackedColumn)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_70_SortComparers(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.SortComparer>)instance;
+            var newItem = (global::Syncfusion.Data.SortComparer)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_71_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.SortComparer>)instance;
+            var newItem = (global::Syncfusion.Data.SortComparer)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_72_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.SortComparer>)instance;
+            var newItem = (global::Syncfusion.Data.SortComparer)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_76_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<object>)instance;
+            var newItem = (object)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_77_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<object>)instance;
+            var newItem = (object)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_79_GroupColumnDescriptions(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_80_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_81_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_84_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridSummaryRow>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.GridSummaryRow)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_85_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridSummaryRow>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.GridSummaryRow)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_87_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.ISummaryColumn>)instance;
+            var newItem = (global::Syncfusion.Data.ISummaryColumn)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_88_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.Data.ISummaryColumn>)instance;
+            var newItem = (global::Syncfusion.Data.ISummaryColumn)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_92_UnBoundRows(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_93_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_94_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_99_DetailsViewDefinition(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.ViewDefinition)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_100_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.ViewDefinition)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_101_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Grid.ViewDefinition)item;
+            collection.Add(newItem);
+        }
+        private global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider> OtherProviders
+        {
+            get
+            {
+                if (_otherProviders == null)
+                {
+                    _otherProviders = new global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider>();
+                }
+                return _otherProviders;
+            }
+        }
+        private global::Windows.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForType(global::System.Type type)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlType foundXamlType = null;
+            foreach (global::Windows.UI.Xaml.Markup.IXamlMetadataProvider xmp in OtherProviders)
+            {
+                global::Windows.UI.Xaml.Markup.IXamlType xamlType = xmp.GetXamlType(type);
+                if (xamlType != null)
+                {
+                    if (xamlType.IsConstructible)
+                    {
+                        return xamlType;
+                    }
+                    foundXamlType = xamlType;
+                }
+            }
+            return foundXamlType;
+        }
+        private global::Windows.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForName(string typeName)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlType foundXamlType = null;
+            foreach (global::Windows.UI.Xaml.Markup.IXamlMetadataProvider xmp in OtherProviders)
+            {
+                global::Windows.UI.Xaml.Markup.IXamlType xamlType = xmp.GetXamlType(typeName);
+                if (xamlType != null)
+                {
+                    if (xamlType.IsConstructible)
+                    {
+                        return xamlType;
+                    }
+                    foundXamlType = xamlType;
+                }
+            }
+            return foundXamlType;
+        }
     }
 }
