@@ -102,7 +102,7 @@ namespace Column_Types.Column_Types_XamlTypeInfo
         }
         private object get_152_SortComparer_Comparer(object instance) {
             global::Syncfusion.Data.SortComparer that = (global::Syncfusion.Data.SortComparer)instance;
-            return (global::System.Collections.Generic.IComparer<object>) that.Comparer;
+            return that.Comparer;
         }
         private void set_152_SortComparer_Comparer(object instance, object Value) {
             global::Syncfusion.Data.SortComparer that = (global::Syncfusion.Data.SortComparer)instance;
@@ -126,7 +126,7 @@ namespace Column_Types.Column_Types_XamlTypeInfo
         }
         private object get_155_SfDataGrid_SelectedItems(object instance) {
             global::Syncfusion.UI.Xaml.Grid.SfDataGrid that = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)instance;
-            return (global::System.Collections.ObjectModel.ObservableCollection<object>) that.SelectedItems;
+            return that.SelectedItems;
         }
         private object get_156_SfDataGrid_SelectionMode(object instance) {
             global::Syncfusion.UI.Xaml.Grid.SfDataGrid that = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)instance;
@@ -314,7 +314,7 @@ namespace Column_Types.Column_Types_XamlTypeInfo
         }
         private object get_179_GroupColumnDescription_Comparer(object instance) {
             global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription that = (global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription)instance;
-            return (global::System.Collections.Generic.IComparer<object>) that.Comparer;
+            return that.Comparer;
         }
         private void set_179_GroupColumnDescription_Comparer(object instance, object Value) {
             global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription that = (global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription)instance;
